@@ -1,0 +1,13 @@
+using PlugInInterface.Definitions;
+using PlugInInterface.Enums;
+
+namespace PlugInInterface
+{
+    /// <summary>
+    /// Base for plug-in interfaces; the entry passed says which registration is being torn down.
+    /// </summary>
+    public interface IPlugIn
+    {
+        void Dispose(PlugInEntry PlugIn);
+    }
+}
