@@ -1,5 +1,4 @@
 using PlugInInterface.Definitions;
-using PlugInInterface.Enums;
 
 namespace PlugInInterface
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using System.Diagnostics.CodeAnalysis;
-using System.Linq.Expressions;
 using PlugInInterface.Definitions;
 using PlugInInterface.Enums;
 
